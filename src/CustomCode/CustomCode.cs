@@ -1,0 +1,7 @@
+namespace CustomCode
+{
+    /// <summary>
+    /// Событие без параметров
+    /// </summary>
+    public delegate void EmptyEventHandler();
+}
