@@ -5,7 +5,7 @@ namespace DraviRa
 	/// <summary>
 	/// Static holder for loaded settings. Fields stay null or default until filled.
 	/// </summary>
-	internal static class CyvoDex
+	internal static class Settings
 	{	
 		/// <summary>
 		/// Banner coordinates are kept as strings.
